@@ -135,6 +135,7 @@ namespace BitRegister
 			{
 				if( components != null )
 					components.Dispose();
+				toolTip.Dispose();
 			}
 			base.Dispose( disposing );
 		}
@@ -1082,13 +1083,14 @@ namespace BitRegister
 
 			if (mRegisterAccess == mRegAccess.ReadWrite)
 			{
-				// In ReadWrite mode the cell colour is the bit state. The value is rebuilt from
-				// the colours below, so a cell painted with any other colour counts as 0.
+				// In ReadWrite mode the cell colour is the bit state. The unmasked bits are rebuilt
+				// from the colours below, so a cell painted with any other colour counts as 0;
+				// masked bits, painted grey, keep their stored state.
 				if (bit.BackColor == mRegisterActiveColor)
 					bit.BackColor = mRegisterInActiveColor;
 				else
 					bit.BackColor = mRegisterActiveColor;
-				mRegisterValue = GetRegisterValue();
+				mRegisterValue = (ushort)(GetRegisterValue() | (mRegisterValue & mMask));
 				// The event carries the whole new value, for example bits 0 and 2 active give 5.
 				this.OnRegisterChangedByUser(mRegisterAddress, mRegisterValue);
 			}

@@ -81,6 +81,10 @@ namespace BitRegister.Tests
 			Raise(Cell(register, 0), "OnClick");
 			Assert.Equal("user 16 4", events[2]);
 			Assert.Equal(4, register.Value);
+
+			register.Value = 0x0006;
+			Raise(Cell(register, 0), "OnClick");
+			Assert.Equal("user 16 7", events[3]);
 		}
 
 		[Fact]
