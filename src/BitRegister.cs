@@ -998,7 +998,7 @@ namespace BitRegister
 		{
 			// Only the stored value and the colours are reset. No event is raised, and the mask
 			// stays in force for the next update.
-			mRegisterValue = (ushort)0;
+			mRegisterValue = 0;
 
 			foreach (Control c in this.Controls)
 			{
@@ -1099,8 +1099,7 @@ namespace BitRegister
 				// In ReadOnly mode the stored value is left unchanged and the event carries only
 				// the clicked bit's weight. For example, clicking bit 3 sends 8, which a handler
 				// has to tell apart from a full register value.
-				double pwr = Math.Pow(2, bit.TabIndex);
-				this.OnRegisterChangedByUser(mRegisterAddress, (ushort)pwr);
+				this.OnRegisterChangedByUser(mRegisterAddress, (ushort)Math.Pow(2, bit.TabIndex));
 			}
 		}
 
