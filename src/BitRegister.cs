@@ -1076,10 +1076,10 @@ namespace BitRegister
 
 		private void BitClick(Label bit)
 		{
-			UInt16 register = Convert.ToUInt16(bit.Tag.ToString(), 16);
+			UInt16 weight = Convert.ToUInt16(bit.Tag.ToString(), 16);
 			// Clicks on masked bits are ignored in both access modes, so no event is raised for
 			// them.
-			if ((register & mMask) == register) return;
+			if ((weight & mMask) == weight) return;
 
 			if (mRegisterAccess == mRegAccess.ReadWrite)
 			{
